@@ -3,21 +3,16 @@ namespace DRAVEVIO.PCM.ObjectTypes.FI
     using System;
     using System.Collections.Generic;
     using System.Resources;
-    using DRAVEVIO.FI.DRCommDispatcherTiger;
-    using DRAVEVIO.FI.EventDispatcherTiger;
     using DRAVEVIO.FI.IEDUMDispatcherTiger;
-    using DRAVEVIO.FI.Tiger.UpdateTool;
     using DRAVEVIO.PCM.Data.EnumTypes;
     using DRAVEVIO.PCM.ObjectTypes;
     using DRAVEVIO.PCM.ObjectTypes.FI.Tiger;
     using DRAVEVIO.PCM.ObjectTypes.FI.Tiger.ConPackUtilities;
     using DRAVEVIO.PCM.ObjectTypes.FI.Tiger.CRW;
     using DRAVEVIO.PCM.ObjectTypes.FI.Tiger.IEDUM;
-    using DRAVEVIO.PCM.ObjectTypes.FI.Tiger.REM615;
     using DRAVEVIO.PCM.PCMInterfaces;
     using DRAVEVIO.PCM.PCMInterfaces.CMTInterfaces;
     using DRAVEVIO.PCM.PCMInterfaces.CRW;
-    using DRAVEVIO.PCM.PCMInterfaces.CRW.CRW2;
     using DRAVEVIO.PCM.PCMInterfaces.CDSInterfaces;
     using DRAVEVIO.PCM.PCMInterfaces.Tools;
     using DRAVEVIO.PCM.PCMInterfaces.Tools.CRW;
@@ -27,9 +22,7 @@ namespace DRAVEVIO.PCM.ObjectTypes.FI
     using DRAVEVIO.PCM.PCMInterfaces.Tools.SMTInterfaces.SMTCapability;
     using DRAVEVIO.PCM.Tools.ACTInterfaces;
     using DRAVEVIO.PCM.Tools.ICMInterfaces;
-    using DRAVEVIO.PCM.Tools.LCTInterfaces;
     using DRAVEVIO.PCM.Utility;
-    using DRAVEVIO.PCM.Utility.Exceptions;
     using DRAVEVIO.PCM.Utility.Logging;
     using System.IO;
 

@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+
+namespace DRAVEVIO.PCM.ObjectTypes.FI.Tiger
+{
+    public static class PropertyDescriptorFactory
+    {
+        static readonly Dictionary<string, IPropertyDescriptor> descriptors = new Dictionary<string, IPropertyDescriptor>
+        {
+            { Dyn_TigerObject.REM615AName, new PropertyDescriptorsREM615A() }
+        };
+
+        /// Throws KeyNotFoundException for an IED type without a descriptor.
+        public static IPropertyDescriptor GetPropertyDescriptor(string iedType)
+        {
+            return descriptors[iedType];
+        }
+    }
+}
