@@ -9,7 +9,7 @@ namespace DRAVEVIO.PCM.ObjectTypes.FI
 		public const string Name = "REM615A";
 
 		/// The IED Type of the product as seen in PCM600 (e.g. "REM615-B15"). Should be identical to column 3 in the "Pis Devices.Categories.<category>" file.
-		public const string IedType = "REM615A";
+		public const string IedType = "REM615";
 
 		/// <summary>
 		/// Returns the PropertyDescriptor

@@ -6,7 +6,7 @@ namespace DRAVEVIO.PCM.ObjectTypes.FI.Tiger
     {
         static readonly Dictionary<string, IPropertyDescriptor> descriptors = new Dictionary<string, IPropertyDescriptor>
         {
-            { Dyn_TigerObject.REM615AName, new PropertyDescriptorsREM615A() }
+            { PropertyDescriptors.IedType, new PropertyDescriptorsREM615A() }
         };
 
         /// Throws KeyNotFoundException for an IED type without a descriptor.

@@ -9,6 +9,7 @@ public class DescriptorTests
     public void LoaderAndPropertyDescriptorsGiveTheREM615ADefaults()
     {
         Assert.IsType<PropertyDescriptorsREM615A>(ProductPropertyDescriptorLoader.GetPropertyDescriptor());
+        Assert.Same(PropertyDescriptorFactory.GetPropertyDescriptor(PropertyDescriptors.IedType), ProductPropertyDescriptorLoader.GetPropertyDescriptor());
         Assert.Equal(PropertyDescriptors.DefaultRevision.ToString(), ProductPropertyDescriptorLoader.DefaultRevision());
         Assert.Equal(PropertyDescriptorsREM615A.Type.REM615, PropertyDescriptors.DefaultType);
     }
