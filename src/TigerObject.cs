@@ -375,7 +375,7 @@ namespace DRAVEVIO.PCM.ObjectTypes.FI
                 // '?', then the quoted manual path, then the page number. Example:
                 // C:\D\AutoReclosingHelp.exe?"C:\D\615 Series ANSI Technical Manual.pdf" 154. If
                 // no manual is known, the plain executable path is used.
-                if ((string.IsNullOrEmpty(_technicalManualPdfPath) != true))
+                if (!string.IsNullOrEmpty(_technicalManualPdfPath))
                     _arHelperDocVerb = new PCMDocumentVerb(resourceManager.GetString("arHelper"),
                         _arHelperPath + "?\"" + _technicalManualPdfPath + "\" " + _pageNumber);
 
@@ -385,10 +385,8 @@ namespace DRAVEVIO.PCM.ObjectTypes.FI
             if (File.Exists(_labelPrintPath))
             {
                 // No arguments are added, so the label printing verb is just the executable path.
-                string cmdString = "";
                 PCMDocumentVerb _labelPrintDocVerb =
-                    new PCMDocumentVerb(resourceManager.GetString("labelPrinting"),
-                        _labelPrintPath + cmdString);
+                    new PCMDocumentVerb(resourceManager.GetString("labelPrinting"), _labelPrintPath);
                 _documentVerbs.Add(_labelPrintDocVerb);
             }
             // This list may be empty if no manuals or tools were found. It is never null.
