@@ -155,8 +155,8 @@ namespace DRAVEVIO.PCM.ObjectTypes.FI
             // The documents root is two levels above the assembly folder. Example: for
             // <root>\A\B\plugin.dll this yields <root>, and manuals are read from
             // <root>\Documents\<language>\<standard>.
-            _dllLocation = System.IO.Path.GetDirectoryName(this.GetType().Assembly.Location);
-            _dllLocation = System.IO.Directory.GetParent(_dllLocation).Parent.FullName;
+            _dllLocation = Path.GetDirectoryName(this.GetType().Assembly.Location);
+            _dllLocation = Directory.GetParent(_dllLocation).Parent.FullName;
 
             // This English IEC folder is the final fallback for the folder and for each single
             // file. Its existence is never checked, so if it is missing, GetFiles below throws and
